@@ -8,7 +8,7 @@ public class ComandosBasicos : MonoBehaviour {
 
 	public void carragaCena (string nomeCena) {
 
-		Application.LoadLevel ("T1");
+		Application.LoadLevel (nomeCena);
 
 	}
 
